@@ -9,7 +9,6 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -37,7 +36,7 @@ namespace SV_CN_ThongKe
 			this.ThayDoi();
 		}
 
-		private void ThayDoi()
+		protected virtual void ThayDoi()
 		{
 			try
 			{
@@ -47,10 +46,10 @@ namespace SV_CN_ThongKe
 					this.view_SV_ThongKeDanToc_KhoaTableAdapter.Fill(this.qLTDHDataSet.view_SV_ThongKeDanToc_Khoa, this.gridLookUpEdit_KhoaHoc.EditValue.ToString());
 					this.gridControl_KetQua.DataSource = this.qLTDHDataSet.view_SV_ThongKeDanToc_Khoa;
 					this.series1.DataSource = this.qLTDHDataSet.view_SV_ThongKeDanToc_Khoa;
-					this.series1.ArgumentDataMember = "MaKhoaHoc";
+					this.series1.ArgumentDataMember = "TenDanToc";
 					this.series1.ValueDataMembers.AddRange(new string[]
 					{
-						"Tên"
+						"Tổng số sinh viên"
 					});
 					break;
 				case 1:
@@ -60,6 +59,14 @@ namespace SV_CN_ThongKe
 				case 2:
 					this.view_SV_ThongKeDanToc_KhoaHoc_Khoa_NganhTableAdapter.Fill(this.qLTDHDataSet.view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh, this.gridLookUpEdit_KhoaHoc.EditValue.ToString(), this.gridLookUpEdit_Khoa.EditValue.ToString());
 					this.gridControl_KetQua.DataSource = this.qLTDHDataSet.view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh;
+					break;
+				case 3:
+					this.view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh_CTDTTableAdapter.Fill(this.qLTDHDataSet.view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh_CTDT, this.gridLookUpEdit_KhoaHoc.EditValue.ToString(), this.gridLookUpEdit_Khoa.EditValue.ToString(), this.gridLookUpEdit_Nganh.EditValue.ToString());
+					this.gridControl_KetQua.DataSource = this.qLTDHDataSet.view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh_CTDT;
+					break;
+				case 4:
+					this.view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh_LopTableAdapter.Fill(this.qLTDHDataSet.view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh_Lop, this.gridLookUpEdit_KhoaHoc.EditValue.ToString(), this.gridLookUpEdit_Khoa.EditValue.ToString(), this.gridLookUpEdit_Nganh.EditValue.ToString());
+					this.gridControl_KetQua.DataSource = this.qLTDHDataSet.view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh_Lop;
 					break;
 				}
 				this.gridView_KetQua.PopulateColumns();
@@ -486,11 +493,11 @@ namespace SV_CN_ThongKe
 
 		private LabelControl labelControl1;
 
-		private GridLookUpEdit gridLookUpEdit_Khoa;
+		protected GridLookUpEdit gridLookUpEdit_Khoa;
 
 		private GridView gridView2;
 
-		private GridLookUpEdit gridLookUpEdit_Nganh;
+		protected GridLookUpEdit gridLookUpEdit_Nganh;
 
 		private GridView gridView3;
 
@@ -498,9 +505,9 @@ namespace SV_CN_ThongKe
 
 		private PanelControl panelControl2;
 
-		private RadioGroup radioGroup_LuaChon;
+		protected RadioGroup radioGroup_LuaChon;
 
-		private QLTDHDataSet qLTDHDataSet;
+		protected QLTDHDataSet qLTDHDataSet;
 
 		private BindingSource viewSVThongKeDanTocKhoaBindingSource;
 
@@ -522,7 +529,7 @@ namespace SV_CN_ThongKe
 
 		private view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh_CTDTTableAdapter view_SV_ThongKeDanToc_KhoaHoc_Khoa_Nganh_CTDTTableAdapter;
 
-		private GridLookUpEdit gridLookUpEdit_KhoaHoc;
+		protected GridLookUpEdit gridLookUpEdit_KhoaHoc;
 
 		private GridView gridLookUpEdit1View;
 
@@ -542,9 +549,9 @@ namespace SV_CN_ThongKe
 
 		private PanelControl panelControl3;
 
-		private GridControl gridControl_KetQua;
+		protected GridControl gridControl_KetQua;
 
-		private GridView gridView_KetQua;
+		protected GridView gridView_KetQua;
 
 		private ChartControl chartControl_BieuDo;
 

@@ -299,6 +299,26 @@ namespace SV_CN_ThongKe {
             base.Tables.Add(this.tableview_SV_ThongKeCTDT_KhoaHoc_Khoa);
             this.tableview_SV_ThongKeCTDT_KhoaHoc_Khoa_Nganh = new view_SV_ThongKeCTDT_KhoaHoc_Khoa_NganhDataTable();
             base.Tables.Add(this.tableview_SV_ThongKeCTDT_KhoaHoc_Khoa_Nganh);
+            this.tableview_SV_ThongKeHoKhau_Khoa = new view_SV_ThongKeHoKhau_KhoaDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeHoKhau_Khoa);
+            this.tableview_SV_ThongKeHoKhau_KhoaHoc_Khoa = new view_SV_ThongKeHoKhau_KhoaHoc_KhoaDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeHoKhau_KhoaHoc_Khoa);
+            this.tableview_SV_ThongKeHoKhau_KhoaHoc_Khoa_Nganh = new view_SV_ThongKeHoKhau_KhoaHoc_Khoa_NganhDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeHoKhau_KhoaHoc_Khoa_Nganh);
+            this.tableview_SV_ThongKeHoKhau_KhoaHoc_Khoa_Nganh_CTDT = new view_SV_ThongKeHoKhau_KhoaHoc_Khoa_Nganh_CTDTDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeHoKhau_KhoaHoc_Khoa_Nganh_CTDT);
+            this.tableview_SV_ThongKeHoKhau_KhoaHoc_Khoa_Nganh_Lop = new view_SV_ThongKeHoKhau_KhoaHoc_Khoa_Nganh_LopDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeHoKhau_KhoaHoc_Khoa_Nganh_Lop);
+            this.tableview_SV_ThongKeDiaChi_Khoa = new view_SV_ThongKeDiaChi_KhoaDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeDiaChi_Khoa);
+            this.tableview_SV_ThongKeDiaChi_KhoaHoc_Khoa = new view_SV_ThongKeDiaChi_KhoaHoc_KhoaDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeDiaChi_KhoaHoc_Khoa);
+            this.tableview_SV_ThongKeDiaChi_KhoaHoc_Khoa_Nganh = new view_SV_ThongKeDiaChi_KhoaHoc_Khoa_NganhDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeDiaChi_KhoaHoc_Khoa_Nganh);
+            this.tableview_SV_ThongKeDiaChi_KhoaHoc_Khoa_Nganh_CTDT = new view_SV_ThongKeDiaChi_KhoaHoc_Khoa_Nganh_CTDTDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeDiaChi_KhoaHoc_Khoa_Nganh_CTDT);
+            this.tableview_SV_ThongKeDiaChi_KhoaHoc_Khoa_Nganh_Lop = new view_SV_ThongKeDiaChi_KhoaHoc_Khoa_Nganh_LopDataTable();
+            base.Tables.Add(this.tableview_SV_ThongKeDiaChi_KhoaHoc_Khoa_Nganh_Lop);
             this.relationFK_Nganh_PhongBan = new System.Data.DataRelation("FK_Nganh_PhongBan", new System.Data.DataColumn[] {
                         this.tablePhongBan.MAPHONGBANColumn}, new System.Data.DataColumn[] {
                         this.tableNganh.MaKhoaColumn}, false);
