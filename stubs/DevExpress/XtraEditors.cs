@@ -57,7 +57,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnPaint(e);
             e.Graphics.FillRectangle(SystemBrushes.Control, 0, 0, Width, Padding.Top - 2);
-            TextRenderer.DrawText(e.Graphics, Text, new Font(Font, FontStyle.Bold), new Point(4, 3), ForeColor);
+            using (var caption = new Font(Font, FontStyle.Bold))
+                TextRenderer.DrawText(e.Graphics, Text, caption, new Point(4, 3), ForeColor);
         }
     }
 
@@ -205,11 +206,9 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem(object value, string description)
         {
-            Value = value;
             Description = description;
         }
 
-        public object Value { get; }
         public string Description { get; }
     }
 
@@ -222,14 +221,12 @@ namespace DevExpress.XtraEditors.Controls
         Combo
     }
 
+    // The drop-down's own arrow stands for the one button the forms give it.
     public class EditorButton
     {
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; }
     }
 
     public class EditorButtonCollection : List<EditorButton>

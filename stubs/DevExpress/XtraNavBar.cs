@@ -10,12 +10,6 @@ namespace DevExpress.XtraNavBar
 {
     public class NavBarLinkEventArgs : EventArgs
     {
-        public NavBarLinkEventArgs(NavBarItemLink link)
-        {
-            Link = link;
-        }
-
-        public NavBarItemLink Link { get; }
     }
 
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
@@ -27,7 +21,7 @@ namespace DevExpress.XtraNavBar
 
         public event NavBarLinkEventHandler LinkClicked;
 
-        internal void OnLinkClicked(NavBarItemLink link) => LinkClicked?.Invoke(this, new NavBarLinkEventArgs(link));
+        internal void OnLinkClicked() => LinkClicked?.Invoke(this, new NavBarLinkEventArgs());
     }
 
     public class NavBarItemLink
@@ -84,7 +78,7 @@ namespace DevExpress.XtraNavBar
                 foreach (NavBarItemLink link in group.ItemLinks)
                 {
                     var label = new LinkLabel { Text = link.Item.Caption, AutoSize = true, Margin = new Padding(12, 3, 3, 3) };
-                    label.LinkClicked += (sender, e) => link.Item.OnLinkClicked(link);
+                    label.LinkClicked += (sender, e) => link.Item.OnLinkClicked();
                     Controls.Add(label);
                 }
             }
