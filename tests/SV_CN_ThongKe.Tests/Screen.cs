@@ -18,7 +18,7 @@ namespace SV_CN_ThongKe.Tests
     public abstract class Screen : IDisposable
     {
         // Two Khóa học; Khoa CNTT with Ngành KTPM and HTTT, Khoa KT with QTKD.
-        protected const string Students = @"
+        private const string Students = @"
 INSERT INTO PhongBan VALUES ('CNTT', 'Công nghệ thông tin'), ('KT', 'Kinh tế');
 INSERT INTO KhoaHoc VALUES ('K60', 'Khóa 60'), ('K61', 'Khóa 61');
 INSERT INTO Nganh VALUES ('KTPM', 'Kỹ thuật phần mềm', 'CNTT'), ('HTTT', 'Hệ thống thông tin', 'CNTT'), ('QTKD', 'Quản trị kinh doanh', 'KT');
@@ -33,12 +33,12 @@ INSERT INTO SinhVien VALUES
         private readonly string folder = Path.Combine(Path.GetTempPath(), "SV_CN_ThongKe." + Guid.NewGuid().ToString("N"));
         private readonly string previous = Environment.CurrentDirectory;
 
-        protected Screen(string rows = Students)
+        protected Screen()
         {
             Directory.CreateDirectory(folder);
             Environment.CurrentDirectory = folder;
             using (var connection = new SqliteConnection("Data Source=QLTDH.db"))
-            using (var command = new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "QLTDH.sql")) + rows, connection))
+            using (var command = new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "QLTDH.sql")) + Students, connection))
             {
                 connection.Open();
                 command.ExecuteNonQuery();
