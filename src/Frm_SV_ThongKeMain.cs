@@ -11,6 +11,8 @@ namespace SV_CN_ThongKe
             // designer's fixed text rather than being overwritten by it.
             this.dockPanel_DanhMuc.Text = NgonNgu.SinhVien.danhMuc;
             this.navBarGroup_ChucNang.Caption = NgonNgu.SinhVien.chucNang;
+            // A report view that Controls.Clear() takes out of the content area is disposed with it.
+            this.xtraScrollableControl_HienThi.ControlRemoved += (sender, e) => e.Control.Dispose();
         }
 
 

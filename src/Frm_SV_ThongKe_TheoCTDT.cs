@@ -25,6 +25,7 @@ namespace SV_CN_ThongKe
 		{
 			try
 			{
+				this.series1.DataSource = null;
 				switch (this.radioGroup_LuaChon.SelectedIndex)
 				{
 				case 0:

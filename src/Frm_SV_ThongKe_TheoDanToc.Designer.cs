@@ -40,6 +40,8 @@ namespace SV_CN_ThongKe
 		{
 			try
 			{
+				// The pie is for the Khóa học level alone: case 0 binds it again.
+				this.series1.DataSource = null;
 				switch (this.radioGroup_LuaChon.SelectedIndex)
 				{
 				case 0:
@@ -83,7 +85,7 @@ namespace SV_CN_ThongKe
 
 		private void gridLookUpEdit_Khoa_EditValueChanged(object sender, EventArgs e)
 		{
-			this.nganhTableAdapter.Fill(this.qLTDHDataSet.Nganh, this.gridLookUpEdit_Khoa.EditValue.ToString());
+			this.nganhTableAdapter.Fill(this.qLTDHDataSet.Nganh, Convert.ToString(this.gridLookUpEdit_Khoa.EditValue));
 			this.ThayDoi();
 		}
 

@@ -33,7 +33,7 @@ namespace SV_CN_ThongKe.Tests
         }
 
         [Fact]
-        public void PickingAKhoaListsOnlyItsNganh()
+        public void PickingAKhoaListsOnlyItsNganhAndClearingItNone()
         {
             var screen = Open("Thống kê theo dân tộc");
             var khoa = Find<GridLookUpEdit>(screen, "gridLookUpEdit_Khoa");
@@ -41,6 +41,8 @@ namespace SV_CN_ThongKe.Tests
             khoa.EditValue = "KT";
             var nganh = (BindingSource)Find<GridLookUpEdit>(screen, "gridLookUpEdit_Nganh").Properties.DataSource;
             Assert.Equal(new object[] { "QTKD" }, nganh.Cast<DataRowView>().Select(row => row["MaNganh"]));
+            khoa.EditValue = null;
+            Assert.Empty(nganh);
         }
 
         [Fact]

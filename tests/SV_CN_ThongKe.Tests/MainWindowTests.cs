@@ -22,12 +22,15 @@ namespace SV_CN_ThongKe.Tests
                 ("Thống kê theo dân tộc", typeof(Frm_SV_ThongKe_TheoDanToc)),
                 ("Thống kê theo tôn giáo", typeof(Frm_SV_ThongKe_TheoTonGiao)),
             };
+            Form last = null;
             foreach ((string caption, Type screen) in links)
             {
                 Form shown = Open(caption);
                 Assert.IsType(screen, shown);
                 Assert.Equal(DockStyle.Fill, shown.Dock);
                 Assert.True(shown.Visible);
+                Assert.True(last?.IsDisposed ?? true);
+                last = shown;
             }
         }
     }
