@@ -19,7 +19,7 @@ namespace SV_CN_ThongKe
             this.dockManager1 = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.dockPanel_DanhMuc = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
-            this.ngnavBarControl_ChucNaw = new DevExpress.XtraNavBar.NavBarControl();
+            this.navBarControl_ChucNang = new DevExpress.XtraNavBar.NavBarControl();
             this.navBarGroup_ChucNang = new DevExpress.XtraNavBar.NavBarGroup();
             this.navBarItem_TK_TheoCTDT = new DevExpress.XtraNavBar.NavBarItem();
             this.navBarItem_TK_TheoHK = new DevExpress.XtraNavBar.NavBarItem();
@@ -31,7 +31,7 @@ namespace SV_CN_ThongKe
             ((System.ComponentModel.ISupportInitialize)(this.dockManager1)).BeginInit();
             this.dockPanel_DanhMuc.SuspendLayout();
             this.dockPanel1_Container.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.ngnavBarControl_ChucNaw)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.navBarControl_ChucNang)).BeginInit();
             this.SuspendLayout();
             // 
             // dockManager1
@@ -59,31 +59,31 @@ namespace SV_CN_ThongKe
             // 
             // dockPanel1_Container
             // 
-            this.dockPanel1_Container.Controls.Add(this.ngnavBarControl_ChucNaw);
+            this.dockPanel1_Container.Controls.Add(this.navBarControl_ChucNang);
             this.dockPanel1_Container.Location = new System.Drawing.Point(4, 23);
             this.dockPanel1_Container.Name = "dockPanel1_Container";
             this.dockPanel1_Container.Size = new System.Drawing.Size(192, 584);
             this.dockPanel1_Container.TabIndex = 0;
             // 
-            // ngnavBarControl_ChucNaw
+            // navBarControl_ChucNang
             // 
-            this.ngnavBarControl_ChucNaw.ActiveGroup = this.navBarGroup_ChucNang;
-            this.ngnavBarControl_ChucNaw.Dock = System.Windows.Forms.DockStyle.Top;
-            this.ngnavBarControl_ChucNaw.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] {
+            this.navBarControl_ChucNang.ActiveGroup = this.navBarGroup_ChucNang;
+            this.navBarControl_ChucNang.Dock = System.Windows.Forms.DockStyle.Top;
+            this.navBarControl_ChucNang.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] {
             this.navBarGroup_ChucNang});
-            this.ngnavBarControl_ChucNaw.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {
+            this.navBarControl_ChucNang.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {
             this.navBarItem_TK_TheoCTDT,
             this.navBarItem_TK_TheoHK,
             this.navBarItem_TK_TheoCT,
             this.navBarItem_TK_TheoDiaChi,
             this.navBarItem_TK_TheoDanToc,
             this.navBarItem_TK_TheoTonGiao});
-            this.ngnavBarControl_ChucNaw.Location = new System.Drawing.Point(0, 0);
-            this.ngnavBarControl_ChucNaw.Name = "ngnavBarControl_ChucNaw";
-            this.ngnavBarControl_ChucNaw.OptionsNavPane.ExpandedWidth = 192;
-            this.ngnavBarControl_ChucNaw.Size = new System.Drawing.Size(192, 300);
-            this.ngnavBarControl_ChucNaw.TabIndex = 0;
-            this.ngnavBarControl_ChucNaw.Tag = "";
+            this.navBarControl_ChucNang.Location = new System.Drawing.Point(0, 0);
+            this.navBarControl_ChucNang.Name = "navBarControl_ChucNang";
+            this.navBarControl_ChucNang.OptionsNavPane.ExpandedWidth = 192;
+            this.navBarControl_ChucNang.Size = new System.Drawing.Size(192, 300);
+            this.navBarControl_ChucNang.TabIndex = 0;
+            this.navBarControl_ChucNang.Tag = "";
             // 
             // navBarGroup_ChucNang
             // 
@@ -155,14 +155,14 @@ namespace SV_CN_ThongKe
             ((System.ComponentModel.ISupportInitialize)(this.dockManager1)).EndInit();
             this.dockPanel_DanhMuc.ResumeLayout(false);
             this.dockPanel1_Container.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.ngnavBarControl_ChucNaw)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.navBarControl_ChucNang)).EndInit();
             this.ResumeLayout(false);
         }
 
         private DevExpress.XtraBars.Docking.DockManager dockManager1;
         private DevExpress.XtraBars.Docking.DockPanel dockPanel_DanhMuc;
         private DevExpress.XtraBars.Docking.ControlContainer dockPanel1_Container;
-        private DevExpress.XtraNavBar.NavBarControl ngnavBarControl_ChucNaw;
+        private DevExpress.XtraNavBar.NavBarControl navBarControl_ChucNang;
         private DevExpress.XtraNavBar.NavBarGroup navBarGroup_ChucNang;
         private DevExpress.XtraNavBar.NavBarItem navBarItem_TK_TheoCTDT;
         private DevExpress.XtraNavBar.NavBarItem navBarItem_TK_TheoHK;

@@ -16,16 +16,14 @@ namespace SV_CN_ThongKe
         }
 
 
-        private void addFormNew()
+        private void addFormList_CTDT()
         {
             var frmThem = new Frm_SV_ThongKe_TheoCTDT();
             // A Form must stop being top-level before it can be added to another control's
             // collection, otherwise Add throws.
             frmThem.TopLevel = false;
             this.xtraScrollableControl_HienThi.Controls.Add(frmThem);
-            // Index 0 is the new view only because every caller clears the container first. Adding
-            // without clearing would dock whichever control came first instead.
-            this.xtraScrollableControl_HienThi.Controls[0].Dock = DockStyle.Fill;
+            frmThem.Dock = DockStyle.Fill;
             frmThem.Show();
         }
         private void addFormList_HoKhau()
@@ -78,7 +76,7 @@ namespace SV_CN_ThongKe
             // Clearing first keeps a single report view in the content area, so each menu click
             // replaces the previous one.
             this.xtraScrollableControl_HienThi.Controls.Clear();
-            addFormNew();
+            addFormList_CTDT();
         }
 
 
