@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -13,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using NgonNgu;
 using SV_CN_ThongKe.QLTDHDataSetTableAdapters;
 
 namespace SV_CN_ThongKe
@@ -25,13 +21,13 @@ namespace SV_CN_ThongKe
 			this.InitializeComponent();
 		}
 
-		private void Frm_ThongKe_TheoDanToc_Load(object sender, EventArgs e)
+		private void Frm_SV_ThongKe_TheoDanToc_Load(object sender, EventArgs e)
 		{
 			this.phongBanTableAdapter.Fill(this.qLTDHDataSet.PhongBan);
 			this.khoaHocTableAdapter.Fill(this.qLTDHDataSet.KhoaHoc);
 		}
 
-		private void radioGroup1_SelectedIndexChanged(object sender, EventArgs e)
+		private void radioGroup_LuaChon_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.ThayDoi();
 		}
@@ -211,19 +207,17 @@ namespace SV_CN_ThongKe
 			this.radioGroup_LuaChon.Dock = DockStyle.Fill;
 			this.radioGroup_LuaChon.Location = new Point(2, 2);
 			this.radioGroup_LuaChon.Name = "radioGroup_LuaChon";
-			RadioGroupItemCollection items = this.radioGroup_LuaChon.Properties.Items;
-			RadioGroupItem[] items2 = new RadioGroupItem[]
+			this.radioGroup_LuaChon.Properties.Items.AddRange(new RadioGroupItem[]
 			{
 				new RadioGroupItem(null, "Khoa hoc"),
 				new RadioGroupItem(null, "Khoa"),
 				new RadioGroupItem(null, "Nganh"),
 				new RadioGroupItem(null, "CTDT"),
 				new RadioGroupItem(null, "Lop")
-			};
-			items.AddRange(items2);
+			});
 			this.radioGroup_LuaChon.Size = new Size(1033, 40);
 			this.radioGroup_LuaChon.TabIndex = 0;
-			this.radioGroup_LuaChon.SelectedIndexChanged += this.radioGroup1_SelectedIndexChanged;
+			this.radioGroup_LuaChon.SelectedIndexChanged += this.radioGroup_LuaChon_SelectedIndexChanged;
 			this.panelControl1.Controls.Add(this.gridLookUpEdit_KhoaHoc);
 			this.panelControl1.Controls.Add(this.labelControl3);
 			this.panelControl1.Controls.Add(this.labelControl2);
@@ -237,12 +231,10 @@ namespace SV_CN_ThongKe
 			this.panelControl1.TabIndex = 11;
 			this.gridLookUpEdit_KhoaHoc.Location = new Point(74, 13);
 			this.gridLookUpEdit_KhoaHoc.Name = "gridLookUpEdit_KhoaHoc";
-			EditorButtonCollection buttons = this.gridLookUpEdit_KhoaHoc.Properties.Buttons;
-			EditorButton[] buttons2 = new EditorButton[]
+			this.gridLookUpEdit_KhoaHoc.Properties.Buttons.AddRange(new EditorButton[]
 			{
 				new EditorButton(ButtonPredefines.Combo)
-			};
-			buttons.AddRange(buttons2);
+			});
 			this.gridLookUpEdit_KhoaHoc.Properties.DataSource = this.khoaHocBindingSource;
 			this.gridLookUpEdit_KhoaHoc.Properties.DisplayMember = "TenKhoaHoc";
 			this.gridLookUpEdit_KhoaHoc.Properties.ValueMember = "MaKhoaHoc";
@@ -275,12 +267,10 @@ namespace SV_CN_ThongKe
 			this.labelControl1.Text = "Khóa học";
 			this.gridLookUpEdit_Khoa.Location = new Point(334, 13);
 			this.gridLookUpEdit_Khoa.Name = "gridLookUpEdit_Khoa";
-			buttons = this.gridLookUpEdit_Khoa.Properties.Buttons;
-			buttons2 = new EditorButton[]
+			this.gridLookUpEdit_Khoa.Properties.Buttons.AddRange(new EditorButton[]
 			{
 				new EditorButton(ButtonPredefines.Combo)
-			};
-			buttons.AddRange(buttons2);
+			});
 			this.gridLookUpEdit_Khoa.Properties.DataSource = this.phongBanBindingSource;
 			this.gridLookUpEdit_Khoa.Properties.DisplayMember = "TENPHONGBAN";
 			this.gridLookUpEdit_Khoa.Properties.NullText = "";
@@ -297,12 +287,10 @@ namespace SV_CN_ThongKe
 			this.gridView2.OptionsView.ShowGroupPanel = false;
 			this.gridLookUpEdit_Nganh.Location = new Point(616, 13);
 			this.gridLookUpEdit_Nganh.Name = "gridLookUpEdit_Nganh";
-			buttons = this.gridLookUpEdit_Nganh.Properties.Buttons;
-			buttons2 = new EditorButton[]
+			this.gridLookUpEdit_Nganh.Properties.Buttons.AddRange(new EditorButton[]
 			{
 				new EditorButton(ButtonPredefines.Combo)
-			};
-			buttons.AddRange(buttons2);
+			});
 			this.gridLookUpEdit_Nganh.Properties.DataSource = this.nganhBindingSource;
 			this.gridLookUpEdit_Nganh.Properties.DisplayMember = "TenNganh";
 			this.gridLookUpEdit_Nganh.Properties.NullText = "";
@@ -441,7 +429,7 @@ namespace SV_CN_ThongKe
 			base.Controls.Add(this.groupControl1);
 			base.Name = "Frm_SV_ThongKe_TheoDanToc";
 			this.Text = "Frm_ThongKe_TheoDanToc";
-			base.Load += this.Frm_ThongKe_TheoDanToc_Load;
+			base.Load += this.Frm_SV_ThongKe_TheoDanToc_Load;
 			((ISupportInitialize)this.groupControl1).EndInit();
 			this.groupControl1.ResumeLayout(false);
 			((ISupportInitialize)this.panelControl2).EndInit();
